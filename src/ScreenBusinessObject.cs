@@ -5,8 +5,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.DataProvider;
-using Ramco.VW.RT.Web.Data;
 using Ramco.VW.RT.State;
 using Plf.Ramco.WebCallout.Interface;  
 using System.Collections.Generic; 
