@@ -97,7 +97,7 @@ namespace kitvwkitinfo_
                     catch (Exception exp)
                     {
                         // OuterXml can be large, and all of it goes into the session message.
-                        FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", exp.Message);
+                        FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message);
                         throw new Exception(exp.Message, exp);
                     }
                 }
@@ -232,7 +232,7 @@ namespace kitvwkitinfo_
                     }
                     catch (Exception exp)
                     {
-                        FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", exp.Message);
+                        FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message);
 
                         throw new Exception(exp.Message, exp);
 
@@ -251,7 +251,7 @@ namespace kitvwkitinfo_
                     }
                     catch (Exception exp)
                     {
-                        FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\" )", "ILBO0017", exp.Message);
+                        FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exp.Message);
                         throw new Exception(exp.Message, exp);
                     }
                 }
@@ -1332,7 +1332,7 @@ namespace kitvwkitinfo_
                     }
                     catch (Exception exp)
                     {
-                        FillMessageObject("kitvwbldkitmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", exp.Message);
+                        FillMessageObject("kitvwbldkitmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message);
                         throw new Exception(exp.Message, exp);
                     }
                 }
@@ -1343,7 +1343,7 @@ namespace kitvwkitinfo_
                     }
                     catch (Exception exp)
                     {
-                        FillMessageObject("kitvwbldkitmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", exp.Message);
+                        FillMessageObject("kitvwbldkitmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message);
                         throw new Exception(exp.Message, exp);
                     }
                 }
@@ -1356,7 +1356,7 @@ namespace kitvwkitinfo_
                     }
                     catch (Exception exp)
                     {
-                        FillMessageObject("kitvwbldkitmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", exp.Message);
+                        FillMessageObject("kitvwbldkitmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message);
                         throw new Exception(exp.Message, exp);
                     }
                 }
@@ -1367,7 +1367,7 @@ namespace kitvwkitinfo_
                     }
                     catch (Exception exp)
                     {
-                        FillMessageObject("kitvwbldkitmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", exp.Message);
+                        FillMessageObject("kitvwbldkitmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message);
                         throw new Exception(exp.Message, exp);
                     }
                 }
@@ -1380,7 +1380,7 @@ namespace kitvwkitinfo_
                     }
                     catch (Exception exp)
                     {
-                        FillMessageObject("kitvwbldkitmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", exp.Message);
+                        FillMessageObject("kitvwbldkitmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message);
                         throw new Exception(exp.Message, exp);
                     }
                 }
@@ -1391,7 +1391,7 @@ namespace kitvwkitinfo_
                     }
                     catch (Exception exp)
                     {
-                        FillMessageObject("kitvwbldkitmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", exp.Message);
+                        FillMessageObject("kitvwbldkitmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message);
                         throw new Exception(exp.Message, exp);
                     }
                 }
@@ -1405,7 +1405,7 @@ namespace kitvwkitinfo_
                     }
                     catch (Exception exp)
                     {
-                        FillMessageObject("kitvwbldkitmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", exp.Message);
+                        FillMessageObject("kitvwbldkitmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message);
                         throw new Exception(exp.Message, exp);
                     }
                 }
@@ -1416,7 +1416,7 @@ namespace kitvwkitinfo_
                     }
                     catch (Exception exp)
                     {
-                        FillMessageObject("kitvwbldkitmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", exp.Message);
+                        FillMessageObject("kitvwbldkitmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message);
                         throw new Exception(exp.Message, exp);
                     }
                 }
@@ -1917,7 +1917,7 @@ namespace kitvwkitinfo_
                     }
                     catch (Exception exp)
                     {
-                        FillMessageObject("kitvwbldkitmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", exp.Message);
+                        FillMessageObject("kitvwbldkitmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message);
                         throw new Exception(exp.Message, exp);
                     }
                 }
@@ -1929,7 +1929,7 @@ namespace kitvwkitinfo_
                     }
                     catch (Exception exp)
                     {
-                        FillMessageObject("kitvwbldkitmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", exp.Message);
+                        FillMessageObject("kitvwbldkitmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message);
                         throw new Exception(exp.Message, exp);
                     }
                 }
@@ -1944,7 +1944,7 @@ namespace kitvwkitinfo_
                     }
                     catch (Exception exp)
                     {
-                        FillMessageObject("kitvwbldkitmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", exp.Message);
+                        FillMessageObject("kitvwbldkitmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message);
                         throw new Exception(exp.Message, exp);
                     }
                 }
@@ -1956,7 +1956,7 @@ namespace kitvwkitinfo_
                     }
                     catch (Exception exp)
                     {
-                        FillMessageObject("kitvwbldkitmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", exp.Message);
+                        FillMessageObject("kitvwbldkitmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message);
                         throw new Exception(exp.Message, exp);
                     }
                 }
@@ -1971,7 +1971,7 @@ namespace kitvwkitinfo_
                     }
                     catch (Exception exp)
                     {
-                        FillMessageObject("kitvwbldkitmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", exp.Message);
+                        FillMessageObject("kitvwbldkitmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message);
                         throw new Exception(exp.Message, exp);
                     }
                 }
@@ -1983,7 +1983,7 @@ namespace kitvwkitinfo_
                     }
                     catch (Exception exp)
                     {
-                        FillMessageObject("kitvwbldkitmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", exp.Message);
+                        FillMessageObject("kitvwbldkitmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message);
                         throw new Exception(exp.Message, exp);
                     }
                 }
@@ -2003,7 +2003,7 @@ namespace kitvwkitinfo_
                     }
                     catch (Exception exp)
                     {
-                        FillMessageObject("kitvwbldkitmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\" )", "ILBO0017", exp.Message);
+                        FillMessageObject("kitvwbldkitmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exp.Message);
                         throw new Exception(exp.Message, exp);
                     }
                 }
@@ -2017,7 +2017,7 @@ namespace kitvwkitinfo_
                     }
                     catch (Exception exp)
                     {
-                        FillMessageObject("kitvwbldkitmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\" )", "ILBO0017", exp.Message);
+                        FillMessageObject("kitvwbldkitmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exp.Message);
                         throw new Exception(exp.Message, exp);
                     }
                 }
@@ -2034,7 +2034,7 @@ namespace kitvwkitinfo_
                     }
                     catch (Exception exp)
                     {
-                        FillMessageObject("kitvwbldkitmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\" )", "ILBO0017", exp.Message);
+                        FillMessageObject("kitvwbldkitmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exp.Message);
                         throw new Exception(exp.Message, exp);
                     }
                 }
@@ -2179,7 +2179,7 @@ namespace kitvwkitinfo_
                         // line fails if it is absent. Both cases land in the empty catch, so the
                         // message is silently dropped.
                         Ramco.VW.RT.Web.Core.ISessionManager ISManager = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                        Ramco.VW.RT.Web.Core.IMessage IMsg = (Ramco.VW.RT.Web.Core.IMessage)ISManager.GetMessageObject();
+                        Ramco.VW.RT.Web.Core.IMessage IMsg = ISManager.GetMessageObject();
                         // Argument order is number, text, method description, an empty fourth
                         // value, then "5". The method description is the "screen : Method(args)"
                         // string each caller builds, so the argument values appear in the stored
