@@ -13,8 +13,7 @@ namespace kitvwkitinfo_ {
 
         public Ramco.VW.RT.Web.Controls.IControl GetControl(string sControlID) {
             try {
-                Ramco.VW.RT.Web.Controls.IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (System.Exception ex) {
                 // The method text records the argument values, so the session message shows which
@@ -64,8 +63,7 @@ namespace kitvwkitinfo_ {
 
         public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable) {
             try {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable oVariable = null;
-                return oVariable;
+                return null;
             }
             catch (System.Exception ex) {
                 this.FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
